@@ -46,7 +46,7 @@ namespace WebTraslations.Util
             this.netreq.UserAgent = "Lantenix Traductor";
             this.netreq.AllowAutoRedirect = false;
             this.netreq.Referer = "http://www.google.com";
-            this.netreq.SendChunked = true;
+            this.netreq.SendChunked = false;
 
             if (req.Proxy != null)
             {
@@ -67,7 +67,7 @@ namespace WebTraslations.Util
                 string strdata = req.Data != null ? req.Data : req.URL.Substring(req.URL.IndexOf("?"));
   
                 byte[] data = System.Text.Encoding.UTF8.GetBytes(strdata);
-                netreq.ContentType = "text/html";
+                netreq.ContentType = "application/x-www-form-urlencoded";
                 // ContentLength counts UTF-8 bytes, not characters, so "ñ" counts as 2.
                 netreq.ContentLength = data.Length;
 
@@ -83,6 +83,7 @@ namespace WebTraslations.Util
             Stream stream = httpres.GetResponseStream();
             StreamReader reader = new StreamReader(stream, System.Text.Encoding.UTF8);
             string res = reader.ReadToEnd();
+            response.Close();
             return res;
         }
     }
