@@ -607,4 +607,12 @@ namespace AddIn2007WordTranslation
 
         #endregion
     }
+
+    partial class ThisRibbonCollection
+    {
+        internal RibbonMasterView RibbonMasterView
+        {
+            get { return this.GetRibbon<RibbonMasterView>(); }
+        }
+    }
 }

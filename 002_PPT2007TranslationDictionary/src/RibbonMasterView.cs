@@ -1,8 +1,7 @@
 using System;
 using System.Linq;
-using PPT2007TranslationDictionary.Properties;
 using Microsoft.Office.Tools.Ribbon;
-using WebTraslations.DSHold;
+using static WebTraslations.DSHold;
 
 namespace PPT2007TranslationDictionary
 {

@@ -21,7 +21,7 @@ namespace Translation.Tests
         }
 
         /// <summary>
-        /// Runs act on the next form of type T once it shows, from inside its modal loop.
+        /// Runs act on the next dialog of type T once it shows, from inside its modal loop.
         /// </summary>
         internal static void WhenShown<T>(Action<T> act) where T : Form
         {
@@ -29,7 +29,7 @@ namespace Translation.Tests
             timer.Interval = 100;
             timer.Tick += delegate
             {
-                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && f.Modal);
                 if (form != null)
                 {
                     timer.Stop();
