@@ -51,29 +51,28 @@ namespace WebTraslations
             this.cbLangFrom.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbLangFrom.Location = new System.Drawing.Point(5, 111);
             this.cbLangFrom.Name = "cbLangFrom";
-            this.cbLangFrom.Size = new System.Drawing.Size(90, 21);
+            this.cbLangFrom.Size = new System.Drawing.Size(60, 21);
             this.cbLangFrom.TabIndex = 1;
             // 
             // cbLangTo
             // 
             this.cbLangTo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbLangTo.Location = new System.Drawing.Point(101, 111);
+            this.cbLangTo.Location = new System.Drawing.Point(70, 111);
             this.cbLangTo.Name = "cbLangTo";
-            this.cbLangTo.Size = new System.Drawing.Size(90, 21);
+            this.cbLangTo.Size = new System.Drawing.Size(60, 21);
             this.cbLangTo.TabIndex = 2;
             // 
             // cbEngine
             // 
             this.cbEngine.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbEngine.Location = new System.Drawing.Point(197, 111);
+            this.cbEngine.Location = new System.Drawing.Point(135, 111);
             this.cbEngine.Name = "cbEngine";
-            this.cbEngine.Size = new System.Drawing.Size(117, 21);
+            this.cbEngine.Size = new System.Drawing.Size(100, 21);
             this.cbEngine.TabIndex = 3;
             // 
             // btnTranslate
             // 
-            this.btnTranslate.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnTranslate.Location = new System.Drawing.Point(320, 108);
+            this.btnTranslate.Location = new System.Drawing.Point(240, 108);
             this.btnTranslate.Name = "btnTranslate";
             this.btnTranslate.Size = new System.Drawing.Size(75, 27);
             this.btnTranslate.TabIndex = 4;
