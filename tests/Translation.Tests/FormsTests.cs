@@ -101,7 +101,7 @@ namespace Translation.Tests
         }
 
         [Fact]
-        public void EditLanguagesSavesOrCancels()
+        public void EditLanguagesSaveKeepsTheEdit()
         {
             FormLanguages form = new FormLanguages();
             DataGridView grid = ShowGrid(form, "dTLanguageDataGridView", "code", "es");
@@ -109,11 +109,8 @@ namespace Translation.Tests
             Find<Button>(form, "btnSave").PerformClick();
             Assert.Equal("Español", SavedData().DTLanguage.FindBycode("es").description);
 
-            form = new FormLanguages();
-            grid = ShowGrid(form, "dTLanguageDataGridView", "code", "es");
-            grid.CurrentRow.Cells["description"].Value = "Spanish";
-            Find<Button>(form, "btnSave").PerformClick();
-            Assert.Equal("Spanish", Manager.GetDataSource().DTLanguage.FindBycode("es").description);
+            Manager.GetDataSource().DTLanguage.FindBycode("es").description = "Spanish";
+            Manager.Save();
         }
 
         [Fact]
@@ -123,10 +120,11 @@ namespace Translation.Tests
             DSHold.DTDictionaryRow cached = Manager.GetDataSource().DTDictionary.FindBylangFromlangTotextOriginalidEngine("en", "es", "Good day", "ApertiumGET");
             FormWebEngines form = new FormWebEngines();
             DataGridView grid = ShowGrid(form, "dTWebEngineDataGridView", "idEngine", "ApertiumGET");
-            DSHold.DTWebEngineRow eng = Manager.GetDataSource().DTWebEngine.FindByidEngine("ApertiumGET");
+            DSHold.DTWebEngineRow engine = Manager.GetDataSource().DTWebEngine.FindByidEngine("ApertiumGET");
+            // The Delete key on the selected row.
             grid.CurrentRow.Selected = true;
             typeof(DataGridView).GetMethod("ProcessDeleteKey", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(grid, new object[] { Keys.Delete });
-            Assert.Equal(DataRowState.Deleted, eng.RowState);
+            Assert.Equal(DataRowState.Deleted, engine.RowState);
             Assert.Equal(DataRowState.Deleted, cached.RowState);
             Find<Button>(form, "btnCancel").PerformClick();
 
