@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using WebTraslations;
 using WebTraslations.Forms;
-using WebTraslations.Util;
 using Xunit;
 
 namespace Translation.Tests
@@ -101,15 +100,21 @@ namespace Translation.Tests
         }
 
         [Fact]
-        public void EditLanguagesSaveKeepsTheEdit()
+        public void EditLanguagesAddAndSaveKeepTheLanguage()
         {
             FormLanguages form = new FormLanguages();
-            DataGridView grid = ShowGrid(form, "dTLanguageDataGridView", "code", "es");
-            grid.CurrentRow.Cells["description"].Value = "Español";
+            form.Show();
+            DataGridView grid = Find<DataGridView>(form, "dTLanguageDataGridView");
+            Find<Button>(form, "btnAdd").PerformClick();
+            DataGridViewRow added = grid.Rows[grid.Rows.Count - 1];
+            // The user clicks into the added row to type in it.
+            grid.CurrentCell = added.Cells["code"];
+            added.Cells["code"].Value = "fr";
+            added.Cells["description"].Value = "French";
             Find<Button>(form, "btnSave").PerformClick();
-            Assert.Equal("Español", SavedData().DTLanguage.FindBycode("es").description);
+            Assert.Equal("French", SavedData().DTLanguage.FindBycode("fr").description);
 
-            Manager.GetDataSource().DTLanguage.FindBycode("es").description = "Spanish";
+            Manager.GetDataSource().DTLanguage.FindBycode("fr").Delete();
             Manager.Save();
         }
 
@@ -139,12 +144,8 @@ namespace Translation.Tests
             UCTranslation control = new UCTranslation();
             pane.Controls.Add(control);
             pane.Show();
+            // en, es and the first engine are chosen when the pane loads.
             Find<TextBox>(control, "txtText").Text = "The table";
-            foreach (string[] pick in new[] { new[] { "cbLangFrom", "en" }, new[] { "cbLangTo", "es" }, new[] { "cbEngine", "ApertiumGET" } })
-            {
-                ComboBox combo = Find<ComboBox>(control, pick[0]);
-                combo.SelectedItem = combo.Items.Cast<Item>().First(i => i.Clave == pick[1]);
-            }
             Find<Button>(control, "btnTranslate").PerformClick();
             Assert.Equal("La mesa", Find<TextBox>(control, "txtTranslation").Text);
             pane.Close();

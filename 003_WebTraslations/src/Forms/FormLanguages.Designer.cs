@@ -33,12 +33,14 @@ namespace WebTraslations.Forms
             this.dTLanguageBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.btnSave = new System.Windows.Forms.Button();
             this.btnCancel = new System.Windows.Forms.Button();
+            this.btnAdd = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.dTLanguageDataGridView)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dTLanguageBindingSource)).BeginInit();
             this.SuspendLayout();
             // 
             // dTLanguageDataGridView
             // 
+            this.dTLanguageDataGridView.AllowUserToAddRows = false;
             this.dTLanguageDataGridView.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.dTLanguageDataGridView.DataSource = this.dTLanguageBindingSource;
             this.dTLanguageDataGridView.Location = new System.Drawing.Point(5, 5);
@@ -72,6 +74,17 @@ namespace WebTraslations.Forms
             this.btnCancel.UseVisualStyleBackColor = true;
             this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             // 
+            // btnAdd
+            // 
+            this.btnAdd.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.btnAdd.Location = new System.Drawing.Point(5, 311);
+            this.btnAdd.Name = "btnAdd";
+            this.btnAdd.Size = new System.Drawing.Size(75, 29);
+            this.btnAdd.TabIndex = 3;
+            this.btnAdd.Text = "Add";
+            this.btnAdd.UseVisualStyleBackColor = true;
+            this.btnAdd.Click += new System.EventHandler(this.btnAdd_Click);
+            // 
             // FormLanguages
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -80,6 +93,7 @@ namespace WebTraslations.Forms
             this.Controls.Add(this.dTLanguageDataGridView);
             this.Controls.Add(this.btnCancel);
             this.Controls.Add(this.btnSave);
+            this.Controls.Add(this.btnAdd);
             this.Name = "FormLanguages";
             this.Text = "Languages";
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FormLanguages_FormClosed);
@@ -94,5 +108,6 @@ namespace WebTraslations.Forms
         private System.Windows.Forms.BindingSource dTLanguageBindingSource;
         private System.Windows.Forms.Button btnSave;
         private System.Windows.Forms.Button btnCancel;
+        private System.Windows.Forms.Button btnAdd;
     }
 }

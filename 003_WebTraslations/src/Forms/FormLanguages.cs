@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace WebTraslations.Forms
 {
     /// <summary>
-    /// Edita los lenguajes. Save los guarda en el fichero de datos; Cancel, o cerrar la ventana,
+    /// Edita los lenguajes; Add añade uno. Save los guarda en el fichero de datos; Cancel, o cerrar la ventana,
     /// descarta lo que no se ha guardado.
     /// </summary>
     public partial class FormLanguages : Form
@@ -14,6 +14,11 @@ namespace WebTraslations.Forms
         {
             InitializeComponent();
             this.dTLanguageBindingSource.DataSource = Manager.GetDataSource();
+        }
+
+        private void btnAdd_Click(object sender, EventArgs e)
+        {
+            this.dTLanguageBindingSource.AddNew();
         }
 
         private void btnSave_Click(object sender, EventArgs e)

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace WebTraslations.Forms
 {
     /// <summary>
-    /// Edita los motores de traducción. Save los guarda en el fichero de datos; Cancel, o cerrar la ventana,
+    /// Edita los motores de traducción; Add añade uno. Save los guarda en el fichero de datos; Cancel, o cerrar la ventana,
     /// descarta lo que no se ha guardado.
     /// </summary>
     public partial class FormWebEngines : Form
@@ -14,6 +14,11 @@ namespace WebTraslations.Forms
         {
             InitializeComponent();
             this.dTWebEngineBindingSource.DataSource = Manager.GetDataSource();
+        }
+
+        private void btnAdd_Click(object sender, EventArgs e)
+        {
+            this.dTWebEngineBindingSource.AddNew();
         }
 
         private void btnSave_Click(object sender, EventArgs e)
