@@ -32,6 +32,10 @@ namespace Translation.Tests
         public void PostTranslates()
         {
             Assert.Equal("La casa es grande", Traslator.Translate(Engine("ApertiumPOST"), "The house is big", "en", "es", false, true));
+
+            // A URI with no query part posts an empty body; the server's refusal gives the text back.
+            DSHold.DTWebEngineRow noQuery = new DSHold().DTWebEngine.AddDTWebEngineRow("other", "other", "http://127.0.0.1:2737/translate", "POST", "\"translatedText\": \"", "\"}");
+            Assert.Equal("The house", Traslator.Translate(noQuery, "The house", "en", "es", false, true));
         }
 
         [Fact]

@@ -48,8 +48,8 @@ namespace WebTraslations.Common
             else
             {
                 request.Method = RequestMethod.POST;
-                request.Data = request.URL.Substring(request.URL.IndexOf("?") + 1);
-                request.URL = request.URL.Substring(0, request.URL.IndexOf("?"));
+                request.Data = request.URL.Contains("?") ? request.URL.Substring(request.URL.IndexOf("?") + 1) : "";
+                request.URL = request.URL.Contains("?") ? request.URL.Substring(0, request.URL.IndexOf("?")) : request.URL;
             }
             request.ProtocolVersion = System.Net.HttpVersion.Version10;
 

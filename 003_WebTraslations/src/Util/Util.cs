@@ -64,7 +64,7 @@ namespace WebTraslations.Util
                 this.netreq.AllowAutoRedirect = true;
                 netreq.AllowWriteStreamBuffering = true;
 
-                string strdata = req.Data != null ? req.Data : req.URL.Substring(req.URL.IndexOf("?"));
+                string strdata = req.Data != null ? req.Data : (req.URL.Contains("?") ? req.URL.Substring(req.URL.IndexOf("?") + 1) : "");
   
                 byte[] data = System.Text.Encoding.UTF8.GetBytes(strdata);
                 netreq.ContentType = "application/x-www-form-urlencoded";
