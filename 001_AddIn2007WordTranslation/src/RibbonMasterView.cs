@@ -40,12 +40,12 @@ namespace AddIn2007WordTranslation
             }
             WebTraslations.DSHold.DTWebEngineDataTable dtWebEngine = WebTraslations.Manager.GetDataSource().DTWebEngine;
             {
-                for (int i = 0; i < dtWebEngine.Rows.Count; i++)
+                for (int i = 0; i < dtWebEngine.Rows.Count && i < this.splitButtonSources.Items.Count; i++)
                 {
                     WebTraslations.DSHold.DTWebEngineRow webEngine = (WebTraslations.DSHold.DTWebEngineRow)dtWebEngine.Rows[i];
                     // Source engines map to the ten designer toggle buttons by row position, so
-                    // row i drives toggleButton(i+1) and group(i+1). An eleventh engine row makes
-                    // ElementAt throw, and unused buttons stay hidden.
+                    // row i drives toggleButton(i+1) and group(i+1). Rows past the tenth get no
+                    // button, and unused buttons stay hidden.
                     RibbonToggleButton ribbonToggle = (RibbonToggleButton)this.splitButtonSources.Items.ElementAt(i);
                     ribbonToggle.Label = webEngine.idEngine;
                     ribbonToggle.Visible = true;

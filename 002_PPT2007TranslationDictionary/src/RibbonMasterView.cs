@@ -69,17 +69,22 @@ namespace PPT2007TranslationDictionary
             // the lblText(n+1) that UpdateText(n) fills. Keep the split button's item order and
             // the engine row order aligned.
             DTWebEngineDataTable enginesTable = WebTraslations.Manager.GetDataSource().DTWebEngine;
-            for (int n = 0; n < enginesTable.Rows.Count; n++)
+            for (int n = 0; n < enginesTable.Rows.Count && n < splitButtonSources.Items.Count; n++)
             {
                 DTWebEngineRow engine = (DTWebEngineRow)enginesTable.Rows[n];
                 
-                // Assumes at most ten engine rows, since the split button holds exactly ten
-                // toggles. Toggles with no matching row stay hidden.
+                // The split button holds exactly ten toggles, so engine rows past the tenth get
+                // none. Toggles with no matching row stay hidden.
                 RibbonToggleButton btn = (RibbonToggleButton)splitButtonSources.Items.ElementAt(n);
                 // This label later becomes the result group's title in toggleButton_Click.
                 btn.Label = engine.idEngine;
                 btn.Visible = true;
             }
+
+            // The designer leaves toggleButton9 and toggleButton10 checked. Clearing them here
+            // means every source starts unselected, matching the hidden groups.
+            toggleButton9.Checked = false;
+            toggleButton10.Checked = false;
         }
 
         private void toggleActive_Click(object sender, RibbonControlEventArgs e)

@@ -26,7 +26,7 @@ namespace PPT2007TranslationDictionary
                 return;
 
             DSHold.DTWebEngineDataTable engines = Manager.GetDataSource().DTWebEngine;
-            for (int n = 0; n < engines.Rows.Count; n++)
+            for (int n = 0; n < engines.Rows.Count && n < ribbon.splitButtonSources.Items.Count; n++)
             {
                 RibbonToggleButton source = (RibbonToggleButton)ribbon.splitButtonSources.Items.ElementAt(n);
                 if (source.Checked)

@@ -44,6 +44,24 @@ namespace Translation.Tests
             Assert.EndsWith("selected=es", Shown(host, "cbLangTarget"));
             Assert.StartsWith("toggleButton2 \"ApertiumPOST\" visible=True", Shown(host, "toggleButton2"));
             Assert.Contains("visible=False", Shown(host, "toggleButton3"));
+
+            // Engines past the tenth get no source toggle.
+            DSHold.DTWebEngineDataTable engines = Manager.GetDataSource().DTWebEngine;
+            DSHold.DTWebEngineRow[] added = Enumerable.Range(3, 9).Select(n => engines.AddDTWebEngineRow("Extra" + n, "Extra", engines[0].uri, "GET", engines[0].tagContainerInit, engines[0].tagContainerEnd)).ToArray();
+            try
+            {
+                host = Start(office, "click toggleCacheTraslations", "click toggleButton10", "select The window");
+                Assert.DoesNotContain("Error", _output.ToString());
+                Assert.StartsWith("toggleButton10 \"Extra10\" visible=True", Shown(host, "toggleButton10"));
+                Assert.Contains("\"La ventana\"", Shown(host, "lblText10"));
+            }
+            finally
+            {
+                foreach (DSHold.DTWebEngineRow row in added)
+                {
+                    engines.RemoveDTWebEngineRow(row);
+                }
+            }
         }
 
         [Fact]
@@ -90,6 +108,7 @@ namespace Translation.Tests
             host.Execute("click toggleActive");
             Assert.Contains("visible=True", Shown(host, "group1"));
             Assert.Contains("visible=False", Shown(host, "group2"));
+            Assert.Contains("visible=False", Shown(host, "group10"));
             Assert.Contains("enabled=True", Shown(host, "menuOptions"));
         }
 
